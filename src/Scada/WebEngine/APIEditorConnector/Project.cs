@@ -34,7 +34,7 @@ namespace Scada.WebEngine.APIEditorConnector
         public IRtFunctions RtFunctions => new RtFunctions(_project.RtFunctions());
         public ITemplates Templates => new Templates(_project.Templates());
         public IDynPictures DynPictures => new DynPictures(_project.DynPictures());
-        public IFontLists FontLists => new FontLists((_project.FontLists));
+        public IFontLists FontLists => new FontLists(_project.FontLists);
         public IColorPalettes ColorPalettes => new ColorPalettes(_project.ColorPalettes());
         public IScripts Scripts => new Scripts(_project.Scripts());
         public IVariables Variables => new Variables(_project.Variables());
