@@ -49,8 +49,7 @@ namespace zenOn
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        Projects
-Projects();
+        Projects Projects();
 
         /// <summary>
         /// The indexer is named so it maps to the editor's zenOnPath property instead of the

@@ -152,8 +152,7 @@ namespace zenOn
         [DispId(6)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        Variables
-Variables();
+        Variables Variables();
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -161,13 +160,11 @@ Variables();
         [DispId(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        Templates
-Templates();
+        Templates Templates();
         [DispId(12)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        DynPictures
-DynPictures();
+        DynPictures DynPictures();
         /// <summary>
         /// The wrapper stores this as IVarTypes, which depends on this return type implementing it.
         /// </summary>
@@ -185,7 +182,6 @@ DynPictures();
         [DispId(94)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        ColorPalettes
-ColorPalettes();
+        ColorPalettes ColorPalettes();
     }
 }
