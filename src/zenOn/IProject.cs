@@ -144,7 +144,7 @@ namespace zenOn
         [DispId(4)]
         void set_ModulePath(
             [MarshalAs(UnmanagedType.I4)] tpModulePaths lModule, 
-            [MarshalAs(UnmanagedType.BStr)] string p1);
+            [MarshalAs(UnmanagedType.BStr)] string bsModulePath);
         /// <summary>
         /// The collection accessors that follow are methods and return interface pointers
         /// marshalled directly.

@@ -46,7 +46,7 @@ namespace ZenOnEditor
             return Path.Combine(_folder, lModule.ToString().Substring("tpPath".Length));
         }
 
-        public void set_ModulePath(zenOn.tpModulePaths lModule, string p1)
+        public void set_ModulePath(zenOn.tpModulePaths lModule, string bsModulePath)
         {
             throw new NotImplementedException();
         }
